@@ -8,13 +8,13 @@ public class parkingspot : MonoBehaviour
 	private game gameScript;
 
 	// Use this for initialization
-	public override void Start ()
+	public void Start ()
 	{
 		gameScript = GameObject.FindGameObjectWithTag("game").GetComponent<game>();
 	}
 	
 	// Update is called once per frame
-	public override void Update ()
+	public void Update ()
 	{
 		int sensorHits = 0;	
 		Bounds parkbounds;

@@ -1,7 +1,7 @@
 // A stand-in for the Unity engine.
 namespace UnityEngine;
 
-public class MonoBehaviour { public GameObject gameObject; public virtual void Start () { } public virtual void Update () { } }
+public class MonoBehaviour { public GameObject gameObject; }
 public class GameObject
 {
 	static List<GameObject> scene = [];
