@@ -24,7 +24,7 @@ public class parkingspot : MonoBehaviour
 		
 		trailer = GameObject.FindGameObjectWithTag("trailer");
 		// With no trailer found, trailerParked keeps its previous value.
-		if ((bool)trailer)
+		if (trailer)
 		{
 			parkbounds = gameObject.collider.bounds;
 			sensors = GameObject.FindGameObjectsWithTag("sensor");
